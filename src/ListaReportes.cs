@@ -1,0 +1,113 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Cliente
+{
+    public partial class ListaReportes : Form
+    {
+        private string RutaReportes;
+        private List<string> Ldr = new List<string>();
+        /// <summary>
+        /// Reportes and Ldr are filled in the same order, so a grid row index is also an index into
+        /// Reportes.
+        /// </summary>
+        private string[] Reportes;
+        Configuracion conf = new Configuracion();
+        public ListaReportes(string CReportes)
+        {
+            InitializeComponent();
+            RutaReportes = CReportes;
+            btnAbrir.Click += new System.EventHandler(btnAbrir_Click);
+            btnEliminar.Click += new System.EventHandler(btnEliminar_Click);
+            btnEliminarTodo.Click += new System.EventHandler(btnEliminarTodo_Click);
+            ObtieneLista();
+            LlendaGrid();
+        }
+        private void btnEliminarTodo_Click(object sender, System.EventArgs e)
+        {
+            // Reportes holds the last scan, not what is on disk now.
+            if(Reportes.Length>0)
+            {
+                if (conf.Pregunta("¿Seguro que desea eliminar todos los reportes", "Salir"))
+                {
+                    foreach(string file in Reportes)
+                    {
+                        File.Delete(file);
+                    }
+                    
+                    // Clears the grid and rescans. LlendaGrid binds nothing when no reports
+                    // remain.
+                    dataGridView1.DataSource = null;
+                    ObtieneLista();
+                }
+            }
+            else
+            {
+                MessageBox.Show("No hay elementos para eliminar");
+            }
+        }
+        private void btnEliminar_Click(object sender, System.EventArgs e)
+        {
+            try
+            {
+                // Any failure here or in File.Delete, such as no current row or a locked file,
+                // lands in the catch and shows the same message.
+                string RutaReporte = Reportes[dataGridView1.CurrentRow.Index].ToString();
+                if (conf.Pregunta("¿Seguro que desea salir eliminar el reporte", "Salir"))
+                {
+                    File.Delete(RutaReporte);
+                    dataGridView1.DataSource = null;
+                    ObtieneLista();
+                    LlendaGrid();
+                }
+            }
+            catch
+            {
+                MessageBox.Show("No hay elementos para eliminar");
+            }
+        }
+        private void btnAbrir_Click(object sender, System.EventArgs e)
+        {
+            if (Reportes.Length > 0)
+            {
+                string RutaReporte = Reportes[dataGridView1.CurrentRow.Index].ToString();
+                // On .NET Framework, Process.Start uses the shell by default, so the CSV opens in
+                // whatever program is associated with it.
+                ProcessStartInfo processInfo = new ProcessStartInfo(RutaReporte);
+                Process.Start(processInfo);
+            }
+            else
+            {
+                MessageBox.Show("No hay reportes");
+            }
+        }
+        public void ObtieneLista()
+        {
+            Ldr.Clear();
+            // Throws if the folder does not exist. With a three-letter pattern such as "*.csv",
+            // Windows also matches longer extensions that start with csv.
+            Reportes = Directory.GetFiles(RutaReportes, "*.csv");
+            string NombreReporte;
+            foreach (string Reporte in Reportes)
+            {
+                NombreReporte = Path.GetFileNameWithoutExtension(Reporte).ToString();
+                Ldr.Add(NombreReporte);
+            }
+        }
+        public void LlendaGrid()
+        {
+            // With no reports the DataSource is left unchanged, and it is null after a delete, so
+            // the grid stays empty.
+            if (Ldr.Count > 0)
+            {
+                // Each name is wrapped in an object with a Reportes property so the grid has a
+                // column to show. Binding a List<string> directly would display each string's
+                // Length instead.
+                dataGridView1.DataSource = Ldr.Select(x => new { Reportes = x }).ToList();
+            }
+        }
+    }
+}

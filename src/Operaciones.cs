@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net.Http;
+using System.Web.Script.Serialization;
+
+namespace Cliente
+{
+    /// <summary>
+    /// Sends each XML to the portal, saves the result in DatosArchivo and collects every response
+    /// in ListaRespuestas.
+    /// </summary>
+    public class Operaciones
+    {
+        public List<Respuesta> ListaRespuestas { get; set; }
+        bool enviar;
+        public Operaciones(bool envioCorreo)
+        {
+            ListaRespuestas = new List<Respuesta>();
+            enviar = envioCorreo;
+        }
+        Configuracion Confgral = new Configuracion();
+        /// <summary>
+        /// An empty error_code means accepted and is saved as "SI". Any other value, including a
+        /// missing field (null), is saved as "NO".
+        /// </summary>
+        public void Serlializa(string RespuestaJson, string NomArchivoSE)
+        {
+            Datos Dst = new Datos();
+            try
+            {
+                var ser = new JavaScriptSerializer();
+                var valor = ser.Deserialize<Respuesta>(RespuestaJson);
+                ListaRespuestas.Add(new Respuesta { success = valor.success, error_code = valor.error_code, error = valor.error, uuid = valor.uuid, file = NomArchivoSE });
+                if (valor.error_code == "")
+                {
+                    Dst.ActualizarArchivos(NomArchivoSE, valor.uuid, DateTime.Now.ToString("dd-MM-yyyy H:mm:ss"), "SI", valor.error, "");
+                }
+                else
+                {
+                    Dst.ActualizarArchivos(NomArchivoSE, valor.uuid, DateTime.Now.ToString("dd-MM-yyyy H:mm:ss"), "NO", valor.error, "");
+                    // No mail is sent for the unregistered-emitter error or when sending is off.
+                    // Constructing EnvioMail is what sends it.
+                    if (valor.error != "El RFC del emisor no esta registrado" && enviar)
+                    {
+                        EnvioMail mEmail = new EnvioMail(NomArchivoSE, valor.error);
+                    }
+                }
+            }
+            catch (Exception er)
+            {
+                // error_code "0" and Recibido "--" mark a response that could not be read.
+                ListaRespuestas.Add(new Respuesta { success = false, error_code = "0", error = er.Message, file = NomArchivoSE });
+                Dst.ActualizarArchivos(NomArchivoSE, "No disponible", DateTime.Now.ToString("dd-MM-yyyy H:mm:ss"), "--", "No se pudo obtener información", er.Message);
+            }
+        }
+        /// <summary>
+        /// Only the file names in Xmls are used. Each file is re-read from Confgral.CarpetaLectura
+        /// with ".xml" added, so the folder and extension in the given path are ignored.
+        /// </summary>
+        public void Procesa(string[] Xmls, string lectura)
+        {
+            Datos Dt = new Datos();
+            int Conteo = 1;
+            int Total = 0;
+            string NomArchivoSE;
+            Boolean existe;
+
+            foreach (string file in Xmls)
+            {
+                NomArchivoSE = Path.GetFileNameWithoutExtension(file).ToString();
+                existe = false;
+                // ConexionArchivos throws when this name is already recorded, which marks the file
+                // as done and skips the upload. Any other database error also skips it.
+                try
+                {
+                    Dt.ConexionArchivos(NomArchivoSE);
+                }
+                catch (Exception)
+                {
+                    existe = true;
+                }
+                if (existe == false)
+                {
+                    // Datos de la conexion                    
+                    var archivoXml = File.ReadAllBytes(Confgral.CarpetaLectura + "\\" + NomArchivoSE + ".xml");
+                    // The portal receives the XML as base64 in the form-encoded "file" field. Form
+                    // encoding escapes base64's +, / and = characters.
+                    String base64Sting = Convert.ToBase64String(archivoXml);
+                    var client = new HttpClient();
+
+                    var payloads = new Dictionary<string, string> {
+                                        { "file", base64Sting },
+                                        { "method", Confgral.Metodo },
+                                        { "token", Confgral.Token },
+                                        { "idAddenda", Confgral.Addenda },
+                                        { "receiver", Confgral.Rfc },
+                                    };
+
+                    var content = new FormUrlEncodedContent(payloads);
+                    // .Result blocks until the response arrives. The HTTP status is not checked,
+                    // so whatever body comes back goes to Serlializa. A network failure throws out
+                    // of Procesa.
+                    var result = client.PostAsync(Confgral.URL, content);
+                    var resultContent = result.Result.Content.ReadAsStringAsync();
+                    Serlializa(resultContent.Result, NomArchivoSE);
+                }
+                Total = Xmls.Length;
+                double RealConvertido = Convert.ToDouble(Conteo) / Convert.ToDouble(Total);
+                double Realpor100 = RealConvertido * 100;
+                int Porcentaje = Convert.ToInt32(Realpor100);
+            }
+        }        
+    }
+}
