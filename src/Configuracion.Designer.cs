@@ -130,6 +130,7 @@ namespace Cliente
             this.herramientasToolStripMenuItem,
             this.ayudaToolStripMenuItem,
             this.msiSalir});
+            this.menuStrip1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(359, 24);

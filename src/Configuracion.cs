@@ -177,7 +177,7 @@ namespace Cliente
             {
                 if (this.CarpetaReportes != null)
                 {
-                    System.Diagnostics.Process.Start(CarpetaReportes);
+                    Abridor.Abre(CarpetaReportes);
                 }
                 else 
                 {
@@ -196,7 +196,7 @@ namespace Cliente
             {
                 string PathCarpeta = Directory.GetCurrentDirectory();
 
-                System.Diagnostics.Process.Start(PathCarpeta + "\\man\\ManualDeUsuario.pdf");
+                Abridor.Abre(PathCarpeta + "\\man\\ManualDeUsuario.pdf");
             }
             catch
             {
@@ -387,8 +387,7 @@ namespace Cliente
                 // report.
                 if (this.NombreRep != "")
                 {
-                    System.Diagnostics.ProcessStartInfo Info = new System.Diagnostics.ProcessStartInfo(NombreRep);
-                    System.Diagnostics.Process.Start(Info);
+                    Abridor.Abre(NombreRep);
                 }
             }
             catch

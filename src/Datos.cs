@@ -12,9 +12,10 @@ namespace Cliente
     {
         /// <summary>
         /// Built from the current working directory, not the executable's folder. Starting the app
-        /// from elsewhere reads and writes a different bd folder.
+        /// from elsewhere reads and writes a different bd folder. Every connection string starts
+        /// with this field; the shared connection opens the file per operation.
         /// </summary>
-        string path = Directory.GetCurrentDirectory() + "\\bd\\";
+        string path = "Connection=shared;Filename=" + Directory.GetCurrentDirectory() + "\\bd\\";
 
         /// <summary>
         /// Inserts a placeholder keyed by the file name. Insert throws when that Id already exists,
@@ -23,7 +24,7 @@ namespace Cliente
         public void ConexionArchivos(string nombre)
         {
             LiteDatabase db = new LiteDatabase(path + "DatosArchivo.db");
-            LiteCollection<DatosArchivo> col = db.GetCollection<DatosArchivo>("DatosArchivo");
+            ILiteCollection<DatosArchivo> col = db.GetCollection<DatosArchivo>("DatosArchivo");
             DatosArchivo Da = new DatosArchivo();
             Da.Id = nombre;
             Da.Nombre = nombre;
@@ -37,7 +38,7 @@ namespace Cliente
         public void ActualizarArchivos(string nombre, string uuid, string fecha, string recibido, string detalles, string error)
         {
             LiteDatabase db = new LiteDatabase(path + "DatosArchivo.db");
-            LiteCollection<DatosArchivo> col = db.GetCollection<DatosArchivo>("DatosArchivo");
+            ILiteCollection<DatosArchivo> col = db.GetCollection<DatosArchivo>("DatosArchivo");
             DatosArchivo Da = new DatosArchivo();
             Da.Id = nombre;
             Da.Nombre = nombre;
@@ -53,7 +54,7 @@ namespace Cliente
         {
             List<DatosArchivo> Lda = new List<DatosArchivo>();
             LiteDatabase db = new LiteDatabase(path + "DatosArchivo.db");
-            LiteCollection<DatosArchivo> col = db.GetCollection<DatosArchivo>("DatosArchivo");
+            ILiteCollection<DatosArchivo> col = db.GetCollection<DatosArchivo>("DatosArchivo");
             var dd = col.FindAll();
             foreach (DatosArchivo Da in dd)
             {
@@ -69,7 +70,7 @@ namespace Cliente
         public void ConexionConfiguracion()
         {
             LiteDatabase db = new LiteDatabase(path + "DatosConfiguracion.db");
-            LiteCollection<DatosVariables> col = db.GetCollection<DatosVariables>("DatosConfiguracion");
+            ILiteCollection<DatosVariables> col = db.GetCollection<DatosVariables>("DatosConfiguracion");
             DatosVariables dat = new DatosVariables();
             dat.Id = "1";
             dat.URL = "";
@@ -94,7 +95,7 @@ namespace Cliente
         public void updateConfiguracion(string rfc, string metodo, string addenda, string url, string token, string eroneos, string reporte, bool activo, int segundos, string emisor, bool contrato, bool Correo, string dirCorreo)
         {
             LiteDatabase db = new LiteDatabase(path + "DatosConfiguracion.db");
-            LiteCollection<DatosVariables> col = db.GetCollection<DatosVariables>("DatosConfiguracion");
+            ILiteCollection<DatosVariables> col = db.GetCollection<DatosVariables>("DatosConfiguracion");
             DatosVariables dat = new DatosVariables();
             dat.Id = "1";
             dat.URL = url; 
@@ -117,7 +118,7 @@ namespace Cliente
         {
             List<DatosVariables> Lda = new List<DatosVariables>();
             LiteDatabase db = new LiteDatabase(path + "DatosConfiguracion.db");
-            LiteCollection<DatosVariables> col = db.GetCollection<DatosVariables>("DatosConfiguracion");
+            ILiteCollection<DatosVariables> col = db.GetCollection<DatosVariables>("DatosConfiguracion");
             var dd = col.FindAll();
             foreach (DatosVariables d in dd)
             {
@@ -134,7 +135,7 @@ namespace Cliente
         public void RegistraBitacoraApp(string descripcion, string fecha, bool usuario)
         {
             LiteDatabase db = new LiteDatabase(path + "BitApp.db");
-            LiteCollection<DatosBitacoraAplicacion> col = db.GetCollection<DatosBitacoraAplicacion>("BitApp");
+            ILiteCollection<DatosBitacoraAplicacion> col = db.GetCollection<DatosBitacoraAplicacion>("BitApp");
             DatosBitacoraAplicacion dat = new DatosBitacoraAplicacion();
             dat.id = fecha;
             dat.Fecha = fecha;
@@ -153,7 +154,7 @@ namespace Cliente
         {
             List<DatosBitacoraAplicacion> Lda = new List<DatosBitacoraAplicacion>();
             LiteDatabase db = new LiteDatabase(path + "BitApp.db");
-            LiteCollection<DatosBitacoraAplicacion> col = db.GetCollection<DatosBitacoraAplicacion>("BitApp");
+            ILiteCollection<DatosBitacoraAplicacion> col = db.GetCollection<DatosBitacoraAplicacion>("BitApp");
             var dd = col.FindAll();
             foreach (DatosBitacoraAplicacion d in dd)
             {
@@ -169,7 +170,7 @@ namespace Cliente
         public void AgregarRutasLectura(string RutaCarpeta)
         {
             LiteDatabase db = new LiteDatabase(path + "DatosCarpetasLectura.db");
-            LiteCollection<DatosString> col = db.GetCollection<DatosString>("DatosCarpetasLectura");
+            ILiteCollection<DatosString> col = db.GetCollection<DatosString>("DatosCarpetasLectura");
             DatosString dat = new DatosString();
             dat.id = RutaCarpeta;
             dat.Nombre = RutaCarpeta;            
@@ -181,14 +182,14 @@ namespace Cliente
         public void EliminaRutasLectura(string RutaCarpeta)
         {
             LiteDatabase db = new LiteDatabase(path + "DatosCarpetasLectura.db");
-            LiteCollection<DatosString> col = db.GetCollection<DatosString>("DatosCarpetasLectura");
+            ILiteCollection<DatosString> col = db.GetCollection<DatosString>("DatosCarpetasLectura");
             col.Delete(RutaCarpeta);
         }
         public List<DatosString> ConsultarRutasLectura()
         {
             List<DatosString> Lda = new List<DatosString>();
             LiteDatabase db = new LiteDatabase(path + "DatosCarpetasLectura.db");
-            LiteCollection<DatosString> col = db.GetCollection<DatosString>("DatosCarpetasLectura");
+            ILiteCollection<DatosString> col = db.GetCollection<DatosString>("DatosCarpetasLectura");
             var dd = col.FindAll();
             foreach (DatosString d in dd)
             {

@@ -74,10 +74,8 @@ namespace Cliente
             if (Reportes.Length > 0)
             {
                 string RutaReporte = Reportes[dataGridView1.CurrentRow.Index].ToString();
-                // On .NET Framework, Process.Start uses the shell by default, so the CSV opens in
-                // whatever program is associated with it.
-                ProcessStartInfo processInfo = new ProcessStartInfo(RutaReporte);
-                Process.Start(processInfo);
+                // Opens the CSV in whatever program is associated with it.
+                Abridor.Abre(RutaReporte);
             }
             else
             {

@@ -55,8 +55,8 @@ namespace Cliente
             }
         }
         /// <summary>
-        /// Only the file names in Xmls are used. Each file is re-read from Confgral.CarpetaLectura
-        /// with ".xml" added, so the folder and extension in the given path are ignored.
+        /// Only the file names in Xmls are used. Each file is re-read from the folder lectura with
+        /// ".xml" added, so the folder and extension in the given path are ignored.
         /// </summary>
         public void Procesa(string[] Xmls, string lectura)
         {
@@ -83,7 +83,7 @@ namespace Cliente
                 if (existe == false)
                 {
                     // Datos de la conexion                    
-                    var archivoXml = File.ReadAllBytes(Confgral.CarpetaLectura + "\\" + NomArchivoSE + ".xml");
+                    var archivoXml = File.ReadAllBytes(lectura + "\\" + NomArchivoSE + ".xml");
                     // The portal receives the XML as base64 in the form-encoded "file" field. Form
                     // encoding escapes base64's +, / and = characters.
                     String base64Sting = Convert.ToBase64String(archivoXml);

@@ -108,9 +108,9 @@ namespace Cliente
 
                     foreach (var xr in Lda)
                     {
-                        // Only an exact empty string counts as success; a null Error falls through
-                        // to the failure row.
-                        if (xr.Error == "")
+                        // An empty Error counts as success. LiteDB reads a stored empty string back
+                        // as null, so null counts as empty too.
+                        if (string.IsNullOrEmpty(xr.Error))
                         {
                             sw.WriteLine(xr.Fecha + "," + xr.UUID + "," + xr.Nombre + "," + xr.Recibido + ",Subido exitosamente," + xr.Error);
 
@@ -161,5 +161,16 @@ namespace Cliente
         public string extra_b2b { get; set; }
         public string idAddenda { get; set; }
         public CfdiData cfdi_data { get; set; }
+    }
+
+    /// <summary>
+    /// Reciben el JSON del portal; ningún código lee sus miembros.
+    /// </summary>
+    public class Addenda
+    {
+    }
+
+    public class CfdiData
+    {
     }
 }
