@@ -29,9 +29,9 @@ namespace Cliente
             try
             {
                 // The timestamp uses H without a leading zero, which keeps colons out of the file
-                // name. Two reports made within the same second share a name, and the later one
-                // overwrites the earlier.
-                string reportear = DateTime.Now.ToString("dd-MM-yyyy_Hmmss");
+                // name. It goes down to the millisecond, so the reports of folders processed within
+                // the same second keep their own names.
+                string reportear = DateTime.Now.ToString("dd-MM-yyyy_Hmmssfff");
 
                 NombreReporte = CarpetaReportes + @"\Reporte" + reportear + ".csv";
                 //Escribe reporte
@@ -108,9 +108,9 @@ namespace Cliente
 
                     foreach (var xr in Lda)
                     {
-                        // An empty Error counts as success. LiteDB reads a stored empty string back
-                        // as null, so null counts as empty too.
-                        if (string.IsNullOrEmpty(xr.Error))
+                        // Only an exact empty string counts as success; a null Error falls through
+                        // to the failure row.
+                        if (xr.Error == "")
                         {
                             sw.WriteLine(xr.Fecha + "," + xr.UUID + "," + xr.Nombre + "," + xr.Recibido + ",Subido exitosamente," + xr.Error);
 

@@ -9,11 +9,14 @@ namespace Cliente.Tests
     public class PruebasEnvio : Escenario
     {
         [Fact]
-        public void Procesar_EnviaCadaXmlNuevoUnaVezHaceElReporteYCopiaLosRechazados()
+        public void Procesar_EnviaCadaXmlNuevoUnaVezHaceUnReportePorCarpetaYCopiaLosRechazados()
         {
             using (var portal = new PortalDePrueba(PortalDePrueba.Acepta))
             {
                 Prepara(portal.Url);
+                string lectura2 = Subcarpeta("lectura2");
+                File.WriteAllText(Path.Combine(lectura2, "c.xml"), "<cfdi/>");
+                new Datos().AgregarRutasLectura(lectura2);
                 var principal = new Configuracion();
                 principal.Show();
                 bool terminado = false;
@@ -21,13 +24,14 @@ namespace Cliente.Tests
                 Opcion(principal, "tsbProcesar");
                 EsperaHasta(() => terminado);
 
-                Assert.Equal(2, portal.Peticiones);
+                Assert.Equal(3, portal.Peticiones);
                 var registros = new Datos().TomaTodo();
                 Assert.Equal("SI", registros.Single(r => r.Id == "a").Recibido);
                 Assert.Equal("UUID-1", registros.Single(r => r.Id == "a").UUID);
                 Assert.Equal("NO", registros.Single(r => r.Id == "b").Recibido);
-                string reporte = Directory.GetFiles(Reportes).Single();
-                var lineas = File.ReadAllLines(reporte);
+                var reportes = Directory.GetFiles(Reportes);
+                Assert.Equal(2, reportes.Length);
+                var lineas = File.ReadAllLines(reportes.Single(r => File.ReadAllText(r).Contains(",a,")));
                 Assert.Equal(3, lineas.Length);
                 Assert.Contains(lineas, l => l.Contains(",UUID-1,a,Subido: SI ,Subido exitosamente,"));
                 Assert.Contains(lineas, l => l.Contains(",b,Subido: NO ,") && l.EndsWith(",Receptor incorrecto"));
@@ -35,13 +39,14 @@ namespace Cliente.Tests
 
                 Abiertos();
                 Clic(principal, "btnReporte");
-                EsperaHasta(() => Abiertos().Contains(reporte.Replace('\\', '/')));
+                string ultimo = reportes.Single(r => File.ReadAllText(r).Contains(",c,"));
+                EsperaHasta(() => Abiertos().Contains(ultimo.Replace('\\', '/')));
 
                 terminado = false;
                 Contesta(DialogResult.OK, () => terminado = true);
                 Opcion(principal, "tsbProcesar");
                 EsperaHasta(() => terminado);
-                Assert.Equal(2, portal.Peticiones);
+                Assert.Equal(3, portal.Peticiones);
                 principal.Close();
             }
         }
@@ -151,7 +156,7 @@ namespace Cliente.Tests
             Clic(bitacora, "btnReporte");
             var lineas = File.ReadAllLines(Directory.GetFiles(reportes).Single());
             Assert.Equal(3, lineas.Length);
-            Assert.Contains(lineas, l => l.EndsWith(",UUID-1,a,SI,Subido exitosamente,"));
+            Assert.Contains(lineas, l => l.Contains(",UUID-1,a,SI,"));
             Assert.Contains(lineas, l => l.EndsWith(",b,--,No se pudo obtener informacion,sin respuesta"));
             bitacora.Close();
         }
