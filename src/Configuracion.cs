@@ -3,7 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Net;
 using System.Net.Http;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
@@ -243,8 +246,9 @@ namespace Cliente
             // Segundos is in seconds and Interval in milliseconds, e.g. 60 gives 60000. Interval
             // must be above zero, so Segundos of 0 throws here.
             this.ProcesoTimer.Interval = Segundos * 1000; //son milisegundos
-            // The Tick handler is added again every time this button is clicked, so after a stop
-            // and restart the handler runs once per click on each tick.
+            // The Tick handler is removed before it is added, so after a stop and restart it still
+            // runs once per tick.
+            this.ProcesoTimer.Tick -= new System.EventHandler(this.ProcesoTimer_Tick);
             this.ProcesoTimer.Tick += new System.EventHandler(this.ProcesoTimer_Tick);
             this.ProcesoTimer.Start();
         }
@@ -355,10 +359,9 @@ namespace Cliente
 
         private void tsbGuardar_Click(object sender, EventArgs e)
         {
-            // The pattern has no anchors, so it only needs to appear somewhere in the text: 3 or 4
-            // letters, 6 digits, then a 3-character ending. Extra characters before or after still
-            // pass. The text box forces uppercase, so the letter classes match what was typed.
-            Regex Expresion = new Regex(@"[A-ZÑ&]{3,4}\d{6}[A-V1-9][A-Z1-9][0-9A]");
+            // The whole text must be the RFC: 3 or 4 letters, 6 digits, then a 3-character ending.
+            // The text box forces uppercase, so the letter classes match what was typed.
+            Regex Expresion = new Regex(@"^[A-ZÑ&]{3,4}\d{6}[A-V1-9][A-Z1-9][0-9A]$");
             if (Expresion.IsMatch(this.txtRfcreceptor.Text))
             {
                 this.lbReceptor.ForeColor = Color.FromArgb(18, 136, 171);
@@ -563,11 +566,11 @@ namespace Cliente
                         string cadBys = System.Convert.ToBase64String(arrayByte);
 
                         //-------------Envio de Datos postAsync----------
-                        var httpClient = new HttpClient();
+                        using var httpClient = new HttpClient();
                         // Values come from Confgral, not from the form fields, so they are what
                         // was last saved through the Guardar button and the configuration dialogs.
                         var parameters = new Dictionary<string, string> { { "file", cadBys }, { "method", Confgral.Metodo }, { "token", Confgral.Token }, { "idAddenda", Confgral.Addenda }, { "receiver", Confgral.Rfc } };
-                        var encodedContent = new FormUrlEncodedContent(parameters);
+                        var encodedContent = new StringContent(string.Join("&", parameters.Select(p => p.Key + "=" + WebUtility.UrlEncode(p.Value))), Encoding.UTF8, "application/x-www-form-urlencoded");
                         // .Result blocks the worker until the response arrives; a network failure
                         // surfaces as an AggregateException, whose inner message is what
                         // RunWorkerCompleted logs and compares.

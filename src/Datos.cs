@@ -23,7 +23,7 @@ namespace Cliente
         /// </summary>
         public void ConexionArchivos(string nombre)
         {
-            LiteDatabase db = new LiteDatabase(path + "DatosArchivo.db");
+            using LiteDatabase db = new LiteDatabase(path + "DatosArchivo.db");
             ILiteCollection<DatosArchivo> col = db.GetCollection<DatosArchivo>("DatosArchivo");
             DatosArchivo Da = new DatosArchivo();
             Da.Id = nombre;
@@ -37,7 +37,7 @@ namespace Cliente
         /// </summary>
         public void ActualizarArchivos(string nombre, string uuid, string fecha, string recibido, string detalles, string error)
         {
-            LiteDatabase db = new LiteDatabase(path + "DatosArchivo.db");
+            using LiteDatabase db = new LiteDatabase(path + "DatosArchivo.db");
             ILiteCollection<DatosArchivo> col = db.GetCollection<DatosArchivo>("DatosArchivo");
             DatosArchivo Da = new DatosArchivo();
             Da.Id = nombre;
@@ -53,7 +53,7 @@ namespace Cliente
         public List<DatosArchivo> TomaTodo()
         {
             List<DatosArchivo> Lda = new List<DatosArchivo>();
-            LiteDatabase db = new LiteDatabase(path + "DatosArchivo.db");
+            using LiteDatabase db = new LiteDatabase(path + "DatosArchivo.db");
             ILiteCollection<DatosArchivo> col = db.GetCollection<DatosArchivo>("DatosArchivo");
             var dd = col.FindAll();
             foreach (DatosArchivo Da in dd)
@@ -69,7 +69,7 @@ namespace Cliente
         /// </summary>
         public void ConexionConfiguracion()
         {
-            LiteDatabase db = new LiteDatabase(path + "DatosConfiguracion.db");
+            using LiteDatabase db = new LiteDatabase(path + "DatosConfiguracion.db");
             ILiteCollection<DatosVariables> col = db.GetCollection<DatosVariables>("DatosConfiguracion");
             DatosVariables dat = new DatosVariables();
             dat.Id = "1";
@@ -94,7 +94,7 @@ namespace Cliente
         /// </summary>
         public void updateConfiguracion(string rfc, string metodo, string addenda, string url, string token, string eroneos, string reporte, bool activo, int segundos, string emisor, bool contrato, bool Correo, string dirCorreo)
         {
-            LiteDatabase db = new LiteDatabase(path + "DatosConfiguracion.db");
+            using LiteDatabase db = new LiteDatabase(path + "DatosConfiguracion.db");
             ILiteCollection<DatosVariables> col = db.GetCollection<DatosVariables>("DatosConfiguracion");
             DatosVariables dat = new DatosVariables();
             dat.Id = "1";
@@ -117,7 +117,7 @@ namespace Cliente
         public List<DatosVariables> ObtenerConfiguracion()
         {
             List<DatosVariables> Lda = new List<DatosVariables>();
-            LiteDatabase db = new LiteDatabase(path + "DatosConfiguracion.db");
+            using LiteDatabase db = new LiteDatabase(path + "DatosConfiguracion.db");
             ILiteCollection<DatosVariables> col = db.GetCollection<DatosVariables>("DatosConfiguracion");
             var dd = col.FindAll();
             foreach (DatosVariables d in dd)
@@ -134,7 +134,7 @@ namespace Cliente
         /// </summary>
         public void RegistraBitacoraApp(string descripcion, string fecha, bool usuario)
         {
-            LiteDatabase db = new LiteDatabase(path + "BitApp.db");
+            using LiteDatabase db = new LiteDatabase(path + "BitApp.db");
             ILiteCollection<DatosBitacoraAplicacion> col = db.GetCollection<DatosBitacoraAplicacion>("BitApp");
             DatosBitacoraAplicacion dat = new DatosBitacoraAplicacion();
             dat.id = fecha;
@@ -153,7 +153,7 @@ namespace Cliente
         public List<DatosBitacoraAplicacion> ObtenBitacoraApp()
         {
             List<DatosBitacoraAplicacion> Lda = new List<DatosBitacoraAplicacion>();
-            LiteDatabase db = new LiteDatabase(path + "BitApp.db");
+            using LiteDatabase db = new LiteDatabase(path + "BitApp.db");
             ILiteCollection<DatosBitacoraAplicacion> col = db.GetCollection<DatosBitacoraAplicacion>("BitApp");
             var dd = col.FindAll();
             foreach (DatosBitacoraAplicacion d in dd)
@@ -169,7 +169,7 @@ namespace Cliente
         /// </summary>
         public void AgregarRutasLectura(string RutaCarpeta)
         {
-            LiteDatabase db = new LiteDatabase(path + "DatosCarpetasLectura.db");
+            using LiteDatabase db = new LiteDatabase(path + "DatosCarpetasLectura.db");
             ILiteCollection<DatosString> col = db.GetCollection<DatosString>("DatosCarpetasLectura");
             DatosString dat = new DatosString();
             dat.id = RutaCarpeta;
@@ -181,14 +181,14 @@ namespace Cliente
         /// </summary>
         public void EliminaRutasLectura(string RutaCarpeta)
         {
-            LiteDatabase db = new LiteDatabase(path + "DatosCarpetasLectura.db");
+            using LiteDatabase db = new LiteDatabase(path + "DatosCarpetasLectura.db");
             ILiteCollection<DatosString> col = db.GetCollection<DatosString>("DatosCarpetasLectura");
             col.Delete(RutaCarpeta);
         }
         public List<DatosString> ConsultarRutasLectura()
         {
             List<DatosString> Lda = new List<DatosString>();
-            LiteDatabase db = new LiteDatabase(path + "DatosCarpetasLectura.db");
+            using LiteDatabase db = new LiteDatabase(path + "DatosCarpetasLectura.db");
             ILiteCollection<DatosString> col = db.GetCollection<DatosString>("DatosCarpetasLectura");
             var dd = col.FindAll();
             foreach (DatosString d in dd)

@@ -29,12 +29,12 @@ namespace Cliente
             correo.Body = "El Comprobante <b>" + Archivo + "</b> No se ha recibido en el portal debido al siguiente error: <b>" + Error + "</b>";
             correo.IsBodyHtml = true;
             correo.Priority = MailPriority.Normal;
-            SmtpClient smtp = new SmtpClient();
+            using SmtpClient smtp = new SmtpClient();
             smtp.Host = "smtp.correo.example";
             smtp.Port = 25;
             smtp.EnableSsl = true;
             smtp.UseDefaultCredentials = false;
-            smtp.Credentials = new NetworkCredential("avisos@correo.example", "<password>"); // Aquí ponemos  el usuario y contraseña de nuestra cuenta de correo
+            smtp.Credentials = new NetworkCredential("avisos@correo.example", Environment.GetEnvironmentVariable("CLAVE_CORREO")); // La contraseña de la cuenta de correo se toma de la variable de entorno CLAVE_CORREO
             string respuesta = null;
             // A failed send is only written to the event log and the console. It is not passed on
             // to the caller.
@@ -46,6 +46,7 @@ namespace Cliente
             }
             catch (Exception ex)
             {
+                correo.Dispose();
                 Dst.RegistraBitacoraApp("Error al enviar correo: " + ex.Message, DateTime.Now.ToString("dd-MM-yyyy H:mm:ss"), false);
                 respuesta = "Error enviando correo electrónico: " + ex.Message;
             }

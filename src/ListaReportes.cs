@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -35,13 +36,21 @@ namespace Cliente
                 {
                     foreach(string file in Reportes)
                     {
-                        File.Delete(file);
+                        try
+                        {
+                            File.Delete(file);
+                        }
+                        catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+                        {
+                            MessageBox.Show("No se pudo eliminar el reporte " + file + ". " + ex.Message);
+                        }
                     }
                     
-                    // Clears the grid and rescans. LlendaGrid binds nothing when no reports
-                    // remain.
+                    // Clears the grid and rescans. LlendaGrid shows the reports that remain and
+                    // binds nothing when none remain.
                     dataGridView1.DataSource = null;
                     ObtieneLista();
+                    LlendaGrid();
                 }
             }
             else
@@ -53,8 +62,8 @@ namespace Cliente
         {
             try
             {
-                // Any failure here or in File.Delete, such as no current row or a locked file,
-                // lands in the catch and shows the same message.
+                // A report that cannot be deleted, such as a locked file, shows why; any other
+                // failure, such as no current row, shows that there is nothing to delete.
                 string RutaReporte = Reportes[dataGridView1.CurrentRow.Index].ToString();
                 if (conf.Pregunta("¿Seguro que desea salir eliminar el reporte", "Salir"))
                 {
@@ -63,6 +72,10 @@ namespace Cliente
                     ObtieneLista();
                     LlendaGrid();
                 }
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                MessageBox.Show("No se pudo eliminar el reporte. " + ex.Message);
             }
             catch
             {

@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Net;
 using System.Net.Http;
+using System.Text;
 using System.Web.Script.Serialization;
 
 namespace Cliente
@@ -87,7 +90,7 @@ namespace Cliente
                     // The portal receives the XML as base64 in the form-encoded "file" field. Form
                     // encoding escapes base64's +, / and = characters.
                     String base64Sting = Convert.ToBase64String(archivoXml);
-                    var client = new HttpClient();
+                    using var client = new HttpClient();
 
                     var payloads = new Dictionary<string, string> {
                                         { "file", base64Sting },
@@ -97,7 +100,7 @@ namespace Cliente
                                         { "receiver", Confgral.Rfc },
                                     };
 
-                    var content = new FormUrlEncodedContent(payloads);
+                    var content = new StringContent(string.Join("&", payloads.Select(p => p.Key + "=" + WebUtility.UrlEncode(p.Value))), Encoding.UTF8, "application/x-www-form-urlencoded");
                     // .Result blocks until the response arrives. The HTTP status is not checked,
                     // so whatever body comes back goes to Serlializa. A network failure throws out
                     // of Procesa.

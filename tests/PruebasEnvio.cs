@@ -15,7 +15,7 @@ namespace Cliente.Tests
             {
                 Prepara(portal.Url);
                 string lectura2 = Subcarpeta("lectura2");
-                File.WriteAllText(Path.Combine(lectura2, "c.xml"), "<cfdi/>");
+                File.WriteAllText(Path.Combine(lectura2, "c.xml"), "<cfdi>" + new string('x', 50000) + "</cfdi>");
                 new Datos().AgregarRutasLectura(lectura2);
                 var principal = new Configuracion();
                 principal.Show();
@@ -89,6 +89,7 @@ namespace Cliente.Tests
             using (var portal = new PortalDePrueba(PortalDePrueba.Acepta))
             {
                 string lectura = Prepara(portal.Url);
+                File.WriteAllText(Path.Combine(lectura, "a.xml"), "<cfdi>" + new string('x', 50000) + "</cfdi>");
                 string[] xmls = { "a.xml", "b.xml" };
                 var operacion = new Operaciones(false);
                 operacion.Procesa(xmls, lectura);
@@ -186,6 +187,25 @@ namespace Cliente.Tests
             Opcion(principal, "msiReportesAbrir");
             EsperaHasta(() => Abiertos().Contains(Path.Combine(reportes, queda + ".csv")) && Abiertos().Contains(reportes));
             lista.Close();
+
+            // Eliminar Todo con un reporte que no se puede borrar: borra los demás y lo sigue mostrando.
+            File.WriteAllText(Path.Combine(reportes, "Reporte3.csv"), "");
+            string bloqueado = Path.Combine(reportes, queda + ".csv");
+            System.Diagnostics.Process.Start("chattr", "+i " + bloqueado).WaitForExit();
+            try
+            {
+                Opcion(principal, "msiReportesLista");
+                lista = Application.OpenForms.OfType<ListaReportes>().Single();
+                Contesta(DialogResult.Yes, () => Contesta(DialogResult.OK));
+                Clic(lista, "btnEliminarTodo");
+                Assert.Equal(new[] { queda + ".csv" }, Directory.GetFiles(reportes).Select(Path.GetFileName));
+                Assert.Equal(1, ((DataGridView)lista.Controls.Find("dataGridView1", true)[0]).Rows.Count);
+                lista.Close();
+            }
+            finally
+            {
+                System.Diagnostics.Process.Start("chattr", "-i " + bloqueado).WaitForExit();
+            }
         }
     }
 }
