@@ -40,7 +40,7 @@ namespace Cliente
             this.msiConexion = new System.Windows.Forms.ToolStripMenuItem();
             this.msiCarpetas = new System.Windows.Forms.ToolStripMenuItem();
             this.msiCarpetasLectura = new System.Windows.Forms.ToolStripMenuItem();
-            this.msiiLoop = new System.Windows.Forms.ToolStripMenuItem();
+            this.msiLoop = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmBitacora = new System.Windows.Forms.ToolStripMenuItem();
             this.msiBitacoraEnvio = new System.Windows.Forms.ToolStripMenuItem();
             this.msiBitApp = new System.Windows.Forms.ToolStripMenuItem();
@@ -143,7 +143,7 @@ namespace Cliente
             this.msiConexion,
             this.msiCarpetas,
             this.msiCarpetasLectura,
-            this.msiiLoop});
+            this.msiLoop});
             this.configuracionToolStripMenuItem.Name = "configuracionToolStripMenuItem";
             this.configuracionToolStripMenuItem.Size = new System.Drawing.Size(95, 20);
             this.configuracionToolStripMenuItem.Text = "Configuración";
@@ -166,11 +166,11 @@ namespace Cliente
             this.msiCarpetasLectura.Size = new System.Drawing.Size(182, 22);
             this.msiCarpetasLectura.Text = "Carpetas Lectura";
             // 
-            // msiiLoop
+            // msiLoop
             // 
-            this.msiiLoop.Name = "msiiLoop";
-            this.msiiLoop.Size = new System.Drawing.Size(182, 22);
-            this.msiiLoop.Text = "Proceso Automatico";
+            this.msiLoop.Name = "msiLoop";
+            this.msiLoop.Size = new System.Drawing.Size(182, 22);
+            this.msiLoop.Text = "Proceso Automatico";
             // 
             // tsmBitacora
             // 
@@ -425,7 +425,7 @@ namespace Cliente
         private System.Windows.Forms.ToolStripButton tsbProcesar;
         private System.Windows.Forms.ToolStripButton tsbTimerLoop;
         private System.Windows.Forms.ToolStripButton tsbDetener;
-        private System.Windows.Forms.ToolStripMenuItem msiiLoop;
+        private System.Windows.Forms.ToolStripMenuItem msiLoop;
         private System.Windows.Forms.ToolStripMenuItem ayudaToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem msiManualUsuario;
         private System.Windows.Forms.ToolStripMenuItem msiAcercaDe;

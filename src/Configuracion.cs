@@ -62,7 +62,7 @@ namespace Cliente
             bw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bw_RunWorkerCompleted);
 
             //Toolstrip
-            this.msiiLoop.Click += new System.EventHandler(this.tsmiLoop_Click);
+            this.msiLoop.Click += new System.EventHandler(this.tsmiLoop_Click);
             this.msiBitApp.Click += new System.EventHandler(this.tsmiBitApp_Click);
             this.msiSifeiid.Click += new System.EventHandler(this.tsmiSifeiid_Click);
             this.msiAcercaDe.Click += new System.EventHandler(this.tsmiAcercaDe_Click);
@@ -241,7 +241,7 @@ namespace Cliente
             tsbDetener.Visible = true;
             tsbDetener.Enabled = true;
             tsbTimerLoop.Enabled = false;
-            msiiLoop.Enabled = false;
+            msiLoop.Enabled = false;
 
             // Segundos is in seconds and Interval in milliseconds, e.g. 60 gives 60000. Interval
             // must be above zero, so Segundos of 0 throws here.
@@ -320,7 +320,7 @@ namespace Cliente
 
                     tsbTimerLoop.Enabled = true;
                     tsbDetener.Visible = false;
-                    msiiLoop.Enabled = true;
+                    msiLoop.Enabled = true;
                 }
             }
             else 
@@ -576,10 +576,10 @@ namespace Cliente
                         // RunWorkerCompleted logs and compares.
                         var HttpPostReq = httpClient.PostAsync(Confgral.URL, encodedContent);
                         var Contenido = HttpPostReq.Result.Content.ReadAsStringAsync();
-                        // Each response is added by Serlializa to ListaRespuestas, which was
+                        // Each response is added by Serializa to ListaRespuestas, which was
                         // cleared at the start of this folder so the report covers only this
                         // folder.
-                        Operacion.Serlializa(Contenido.Result, fileWOext);
+                        Operacion.Serializa(Contenido.Result, fileWOext);
                     }
 
                     //------Código para ir avanzando en la barra de progreso del backgroundworker
@@ -724,9 +724,8 @@ namespace Cliente
 
         public void DatosReceptor()
         {
-            // The combo box display text is saved and later reselected by value, so the stored
-            // Metodo is whatever text the combo shows, which differs from the
-            // "send"/"update_addenda" values read in inicializa.
+            // GuardaConfiguracionEmpresa turns the combo texts into the stored codes
+            // ("send"/"update_addenda", "724"), and those codes are then selected in the combos.
             Confgral.GuardaConfiguracionEmpresa(this.txtRfcreceptor.Text, this.cmbMetodo.Text, this.cmbAddenda.Text);
             this.txtRfcreceptor.Text = Confgral.Rfc;
             this.txtRfcreceptor.Refresh();

@@ -92,7 +92,7 @@ namespace Cliente
         /// <summary>
         /// Overwrites record "1" completely. Version is always reset to "1.0".
         /// </summary>
-        public void updateConfiguracion(string rfc, string metodo, string addenda, string url, string token, string eroneos, string reporte, bool activo, int segundos, string emisor, bool contrato, bool Correo, string dirCorreo)
+        public void updateConfiguracion(string rfc, string metodo, string addenda, string url, string token, string erroneos, string reporte, bool activo, int segundos, string emisor, bool contrato, bool Correo, string dirCorreo)
         {
             using LiteDatabase db = new LiteDatabase(path + "DatosConfiguracion.db");
             ILiteCollection<DatosVariables> col = db.GetCollection<DatosVariables>("DatosConfiguracion");
@@ -102,7 +102,7 @@ namespace Cliente
             dat.Metodo = metodo; 
             dat.Token = token; 
             dat.Addenda = addenda; 
-            dat.Erroneos = eroneos; 
+            dat.Erroneos = erroneos; 
             dat.Reporte = reporte; 
             dat.RFC = rfc;
             dat.TimerActivo = activo;

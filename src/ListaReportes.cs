@@ -25,7 +25,7 @@ namespace Cliente
             btnEliminar.Click += new System.EventHandler(btnEliminar_Click);
             btnEliminarTodo.Click += new System.EventHandler(btnEliminarTodo_Click);
             ObtieneLista();
-            LlendaGrid();
+            LlenaGrid();
         }
         private void btnEliminarTodo_Click(object sender, System.EventArgs e)
         {
@@ -46,11 +46,11 @@ namespace Cliente
                         }
                     }
                     
-                    // Clears the grid and rescans. LlendaGrid shows the reports that remain and
+                    // Clears the grid and rescans. LlenaGrid shows the reports that remain and
                     // binds nothing when none remain.
                     dataGridView1.DataSource = null;
                     ObtieneLista();
-                    LlendaGrid();
+                    LlenaGrid();
                 }
             }
             else
@@ -70,7 +70,7 @@ namespace Cliente
                     File.Delete(RutaReporte);
                     dataGridView1.DataSource = null;
                     ObtieneLista();
-                    LlendaGrid();
+                    LlenaGrid();
                 }
             }
             catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
@@ -108,7 +108,7 @@ namespace Cliente
                 Ldr.Add(NombreReporte);
             }
         }
-        public void LlendaGrid()
+        public void LlenaGrid()
         {
             // With no reports the DataSource is left unchanged, and it is null after a delete, so
             // the grid stays empty.

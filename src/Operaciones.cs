@@ -22,12 +22,12 @@ namespace Cliente
             ListaRespuestas = new List<Respuesta>();
             enviar = envioCorreo;
         }
-        Configuracion Confgral = new Configuracion();
+        Configuracion conf = new Configuracion();
         /// <summary>
         /// An empty error_code means accepted and is saved as "SI". Any other value, including a
         /// missing field (null), is saved as "NO".
         /// </summary>
-        public void Serlializa(string RespuestaJson, string NomArchivoSE)
+        public void Serializa(string RespuestaJson, string NomArchivoSE)
         {
             Datos Dst = new Datos();
             try
@@ -89,24 +89,24 @@ namespace Cliente
                     var archivoXml = File.ReadAllBytes(lectura + "\\" + NomArchivoSE + ".xml");
                     // The portal receives the XML as base64 in the form-encoded "file" field. Form
                     // encoding escapes base64's +, / and = characters.
-                    String base64Sting = Convert.ToBase64String(archivoXml);
+                    String base64String = Convert.ToBase64String(archivoXml);
                     using var client = new HttpClient();
 
                     var payloads = new Dictionary<string, string> {
-                                        { "file", base64Sting },
-                                        { "method", Confgral.Metodo },
-                                        { "token", Confgral.Token },
-                                        { "idAddenda", Confgral.Addenda },
-                                        { "receiver", Confgral.Rfc },
+                                        { "file", base64String },
+                                        { "method", conf.Metodo },
+                                        { "token", conf.Token },
+                                        { "idAddenda", conf.Addenda },
+                                        { "receiver", conf.Rfc },
                                     };
 
                     var content = new StringContent(string.Join("&", payloads.Select(p => p.Key + "=" + WebUtility.UrlEncode(p.Value))), Encoding.UTF8, "application/x-www-form-urlencoded");
                     // .Result blocks until the response arrives. The HTTP status is not checked,
-                    // so whatever body comes back goes to Serlializa. A network failure throws out
+                    // so whatever body comes back goes to Serializa. A network failure throws out
                     // of Procesa.
-                    var result = client.PostAsync(Confgral.URL, content);
+                    var result = client.PostAsync(conf.URL, content);
                     var resultContent = result.Result.Content.ReadAsStringAsync();
-                    Serlializa(resultContent.Result, NomArchivoSE);
+                    Serializa(resultContent.Result, NomArchivoSE);
                 }
                 Total = Xmls.Length;
                 double RealConvertido = Convert.ToDouble(Conteo) / Convert.ToDouble(Total);

@@ -31,9 +31,9 @@ namespace Cliente
                 // The timestamp uses H without a leading zero, which keeps colons out of the file
                 // name. It goes down to the millisecond, so the reports of folders processed within
                 // the same second keep their own names.
-                string reportear = DateTime.Now.ToString("dd-MM-yyyy_Hmmssfff");
+                string fechaReporte = DateTime.Now.ToString("dd-MM-yyyy_Hmmssfff");
 
-                NombreReporte = CarpetaReportes + @"\Reporte" + reportear + ".csv";
+                NombreReporte = CarpetaReportes + @"\Reporte" + fechaReporte + ".csv";
                 //Escribe reporte
                 using (System.IO.StreamWriter sw = new System.IO.StreamWriter(NombreReporte))
                 {
@@ -98,8 +98,8 @@ namespace Cliente
             bool bResult = false;
             try
             {
-                string reportear = DateTime.Now.ToString("dd-MM-yyyy_Hmmss");
-                NombreReporte = CarpetaReportes + @"\Reporte" + reportear + ".csv";
+                string fechaReporte = DateTime.Now.ToString("dd-MM-yyyy_Hmmss");
+                NombreReporte = CarpetaReportes + @"\Reporte" + fechaReporte + ".csv";
 
                 //Escribe reporte
                 using (System.IO.StreamWriter sw = new System.IO.StreamWriter(NombreReporte))

@@ -1,6 +1,6 @@
 // Stand-in del portal que recibe los CFDI: no es el portal real. Escucha en 127.0.0.1, recibe el
 // formulario que envían Configuracion.bw_DoWork y Operaciones.Procesa, revisa de verdad el XML y
-// contesta el JSON que lee Operaciones.Serlializa.
+// contesta el JSON que lee Operaciones.Serializa.
 // Uso: mono Portal.exe PUERTO TOKEN RFC_EMISOR[,RFC_EMISOR...]
 using System;
 using System.Collections.Specialized;

@@ -64,7 +64,7 @@ namespace Cliente.Tests
                     ((CheckBox)f.Controls.Find("chkActivo", true)[0]).Checked = true;
                     Clic(f, "btnAceptar");
                 });
-                Opcion(principal, "msiiLoop");
+                Opcion(principal, "msiLoop");
                 Assert.True(Guardada().TimerActivo);
                 Assert.Equal(1, Guardada().Segundos);
 
@@ -114,11 +114,11 @@ namespace Cliente.Tests
         }
 
         [Fact]
-        public void Serlializa_UnaRespuestaQueNoEsJsonSeGuardaConGuiones()
+        public void Serializa_UnaRespuestaQueNoEsJsonSeGuardaConGuiones()
         {
             new Datos().ConexionArchivos("a");
             var operacion = new Operaciones(false);
-            operacion.Serlializa("<html>Error 500</html>", "a");
+            operacion.Serializa("<html>Error 500</html>", "a");
 
             Assert.Equal("0", Assert.Single(operacion.ListaRespuestas).error_code);
             var registro = Assert.Single(new Datos().TomaTodo());
@@ -131,10 +131,10 @@ namespace Cliente.Tests
         {
             Guardada().GuardaConfiguracionEnvioCorreos(true, "avisos@correo.example");
             var operacion = new Operaciones(true);
-            operacion.Serlializa("{\"success\":false,\"error_code\":\"303\",\"error\":\"El RFC del emisor no esta registrado\"}", "a");
+            operacion.Serializa("{\"success\":false,\"error_code\":\"303\",\"error\":\"El RFC del emisor no esta registrado\"}", "a");
             Assert.Empty(new Datos().ObtenBitacoraApp());
 
-            operacion.Serlializa("{\"success\":false,\"error_code\":\"302\",\"error\":\"Receptor incorrecto\"}", "b");
+            operacion.Serializa("{\"success\":false,\"error_code\":\"302\",\"error\":\"Receptor incorrecto\"}", "b");
             Assert.StartsWith("Error al enviar correo", Assert.Single(new Datos().ObtenBitacoraApp()).Descipcion);
         }
 
