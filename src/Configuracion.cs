@@ -543,7 +543,7 @@ namespace Cliente
                         e.Cancel = true;
                         return;
                     }
-                    string fileWOext = Path.GetFileNameWithoutExtension(Archivo).ToString();//Archivo sin extensión
+                    string fileWOext = Path.GetFileNameWithoutExtension(Archivo);//Archivo sin extensión
 
                     // Verifica si existe el archivo en la DB
                     bool Flag = false;
@@ -588,7 +588,7 @@ namespace Cliente
                     // Progress is per folder and restarts at 1 for each one, e.g. file 3 of 8
                     // gives 3/8*100 = 37.5, rounded by Convert.ToInt32 to 38. Skipped files
                     // advance the bar too.
-                    double division = System.Convert.ToDouble((double)Contador / TotalArchivos);
+                    double division = (double)Contador / TotalArchivos;
                     double multiplicacion = division * 100;
                     Porcentaje = System.Convert.ToInt32(multiplicacion);
 

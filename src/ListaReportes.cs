@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -64,7 +63,7 @@ namespace Cliente
             {
                 // A report that cannot be deleted, such as a locked file, shows why; any other
                 // failure, such as no current row, shows that there is nothing to delete.
-                string RutaReporte = Reportes[dataGridView1.CurrentRow.Index].ToString();
+                string RutaReporte = Reportes[dataGridView1.CurrentRow.Index];
                 if (conf.Pregunta("¿Seguro que desea salir eliminar el reporte", "Salir"))
                 {
                     File.Delete(RutaReporte);
@@ -86,7 +85,7 @@ namespace Cliente
         {
             if (Reportes.Length > 0)
             {
-                string RutaReporte = Reportes[dataGridView1.CurrentRow.Index].ToString();
+                string RutaReporte = Reportes[dataGridView1.CurrentRow.Index];
                 // Opens the CSV in whatever program is associated with it.
                 Abridor.Abre(RutaReporte);
             }
@@ -104,7 +103,7 @@ namespace Cliente
             string NombreReporte;
             foreach (string Reporte in Reportes)
             {
-                NombreReporte = Path.GetFileNameWithoutExtension(Reporte).ToString();
+                NombreReporte = Path.GetFileNameWithoutExtension(Reporte);
                 Ldr.Add(NombreReporte);
             }
         }

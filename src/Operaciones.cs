@@ -46,7 +46,7 @@ namespace Cliente
                     // Constructing EnvioMail is what sends it.
                     if (valor.error != "El RFC del emisor no esta registrado" && enviar)
                     {
-                        EnvioMail mEmail = new EnvioMail(NomArchivoSE, valor.error);
+                        new EnvioMail(NomArchivoSE, valor.error);
                     }
                 }
             }
@@ -64,14 +64,12 @@ namespace Cliente
         public void Procesa(string[] Xmls, string lectura)
         {
             Datos Dt = new Datos();
-            int Conteo = 1;
-            int Total = 0;
             string NomArchivoSE;
             Boolean existe;
 
             foreach (string file in Xmls)
             {
-                NomArchivoSE = Path.GetFileNameWithoutExtension(file).ToString();
+                NomArchivoSE = Path.GetFileNameWithoutExtension(file);
                 existe = false;
                 // ConexionArchivos throws when this name is already recorded, which marks the file
                 // as done and skips the upload. Any other database error also skips it.
@@ -108,10 +106,6 @@ namespace Cliente
                     var resultContent = result.Result.Content.ReadAsStringAsync();
                     Serializa(resultContent.Result, NomArchivoSE);
                 }
-                Total = Xmls.Length;
-                double RealConvertido = Convert.ToDouble(Conteo) / Convert.ToDouble(Total);
-                double Realpor100 = RealConvertido * 100;
-                int Porcentaje = Convert.ToInt32(Realpor100);
             }
         }        
     }

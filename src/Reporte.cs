@@ -21,7 +21,7 @@ namespace Cliente
         public Reporte()
         {
             Confgral.ObtieneConfiguracion();
-            CarpetaReportes = Confgral.Reportes; ;
+            CarpetaReportes = Confgral.Reportes;
             CarpetaErroneos = Confgral.Erroneos;
         }
         public void GeneraReporte(List<Respuesta> Lres, string CarpetaLectura)
