@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
-using System.Linq;
-using System.Net;
 using System.Net.Http;
-using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
@@ -570,7 +567,7 @@ namespace Cliente
                         // Values come from Confgral, not from the form fields, so they are what
                         // was last saved through the Guardar button and the configuration dialogs.
                         var parameters = new Dictionary<string, string> { { "file", cadBys }, { "method", Confgral.Metodo }, { "token", Confgral.Token }, { "idAddenda", Confgral.Addenda }, { "receiver", Confgral.Rfc } };
-                        var encodedContent = new StringContent(string.Join("&", parameters.Select(p => p.Key + "=" + WebUtility.UrlEncode(p.Value))), Encoding.UTF8, "application/x-www-form-urlencoded");
+                        var encodedContent = Operaciones.CodificaFormulario(parameters);
                         // .Result blocks the worker until the response arrives; a network failure
                         // surfaces as an AggregateException, whose inner message is what
                         // RunWorkerCompleted logs and compares.

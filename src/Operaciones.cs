@@ -58,6 +58,14 @@ namespace Cliente
             }
         }
         /// <summary>
+        /// Form-encodes the fields the portal expects. FormUrlEncodedContent is not used because it
+        /// rejects values over about 65,000 characters, which a base64 XML easily exceeds.
+        /// </summary>
+        public static StringContent CodificaFormulario(Dictionary<string, string> campos)
+        {
+            return new StringContent(string.Join("&", campos.Select(p => p.Key + "=" + WebUtility.UrlEncode(p.Value))), Encoding.UTF8, "application/x-www-form-urlencoded");
+        }
+        /// <summary>
         /// Only the file names in Xmls are used. Each file is re-read from the folder lectura with
         /// ".xml" added, so the folder and extension in the given path are ignored.
         /// </summary>
@@ -98,7 +106,7 @@ namespace Cliente
                                         { "receiver", conf.Rfc },
                                     };
 
-                    var content = new StringContent(string.Join("&", payloads.Select(p => p.Key + "=" + WebUtility.UrlEncode(p.Value))), Encoding.UTF8, "application/x-www-form-urlencoded");
+                    var content = CodificaFormulario(payloads);
                     // .Result blocks until the response arrives. The HTTP status is not checked,
                     // so whatever body comes back goes to Serializa. A network failure throws out
                     // of Procesa.
